@@ -28,5 +28,22 @@ namespace CameraImporter.Tests
             Assert.Equal(Settings, File.ReadAllText(result.SettingsFilePath));
             Assert.False(new CamerasImporter().Import(Backup("notes.txt")).IsOk);
         }
+
+        [Fact]
+        public void ImportFromSettingsFileReadsTheCameras()
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, Settings);
+            var cameras = new Ipcv1xImporter { SettingsFilePath = path }.ImportFromSettingsFile();
+            Assert.Equal(new[] { "A http://a", "B rtsp://b" }, cameras.Select(c => c.Name + " " + c.Url));
+        }
+
+        [Fact]
+        public void ImportFromBackupFileReadsTheCameras()
+        {
+            var importer = new Ipcv1xImporter();
+            Assert.Equal(2, importer.ImportFromBackupFile(Backup("Viewer.exe.config")).Count);
+            Assert.Empty(importer.ImportFromBackupFile(Backup("notes.txt")));
+        }
     }
 }
